@@ -35,14 +35,11 @@ public class SigleSoliderItem : MonoBehaviour {
 		char[] chars = ImageName.ToCharArray();
 		// Digits at positions 0 and 4 form the texture id, so ImageName needs at least five chars
 		// and those must be digits; "1x0x3" gives 10003.
-		int x = System.Convert.ToInt32("" + chars[0]);
-		imgID += x * 10000;
-		int y = System.Convert.ToInt32("" + chars[4]);
-		imgID += y;
+		imgID += System.Convert.ToInt32("" + chars[0]) * 10000;
+		imgID += System.Convert.ToInt32("" + chars[4]);
 		// A digit above zero at position 2 adds a variant suffix, so 2 gives "_03".
 		int z = System.Convert.ToInt32("" + chars[2]);
-		int l = renders.Length;
-		for (int i = 0; i < l; i++) {
+		for (int i = 0; i < renders.Length; i++) {
 			SkinnedMeshRenderer render = renders[i];
 			Material[] render_materials = render.materials;
 			Material render_material = render_materials[materialsIndexes[i]];
