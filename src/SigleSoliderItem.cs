@@ -38,7 +38,7 @@ public class SigleSoliderItem : MonoBehaviour {
 		imgID += System.Convert.ToInt32("" + chars[0]) * 10000;
 		imgID += System.Convert.ToInt32("" + chars[4]);
 		// A digit above zero at position 2 adds a variant suffix, so 2 gives "_03".
-		int z = System.Convert.ToInt32("" + chars[2]);
+		int variant = System.Convert.ToInt32("" + chars[2]);
 		for (int i = 0; i < renders.Length; i++) {
 			SkinnedMeshRenderer render = renders[i];
 			Material[] render_materials = render.materials;
@@ -47,8 +47,8 @@ public class SigleSoliderItem : MonoBehaviour {
 			// first texture.
 			if (render_material.mainTexture == null && materialsType[i] == SoliderMaterialType.BODY) {
 				string texture_name = "" + imgID + "_BODY";
-				if(z > 0) {
-					texture_name += "_0"+(z+1).ToString();
+				if(variant > 0) {
+					texture_name += "_0"+(variant+1).ToString();
 				}
 				string body_path = "Prefabs/component/fight/Fbx/" + texture_name;
 				// The material is cloned before the texture is set so other renderers sharing it
